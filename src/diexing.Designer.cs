@@ -898,6 +898,7 @@ partial class diexing
         this.pictureBox1.Size = new System.Drawing.Size(320, 320);
         this.pictureBox1.TabIndex = 58;
         this.pictureBox1.TabStop = false;
+        this.pictureBox1.WaitOnLoad = true;
         // 
         // button1
         // 
