@@ -400,7 +400,6 @@ internal partial class diexing : Form
     {
 
         //--------------------------------//
-        jisuan();  
         // Halving dm, d and b turns diameters in mm into radii in metres for the sketch calls, and
         // heights are divided by 1000. For example, dm = 40 becomes 0.02.
         dm /= 2000;     //双线转单,转换单位 
@@ -574,7 +573,6 @@ internal partial class diexing : Form
     {
 
         //--------------------------------//
-        jisuan();  
         dm /= 2000;     //双线转单,转换单位 
         d /= 2000;
         b /= 2000;
@@ -792,7 +790,7 @@ internal partial class diexing : Form
             swDoc.Extension.SelectByID2(StringOperate.CEN("旋转1"), "SOLIDBODY", 0, 0, 0, true, 256, null, 0);
             swDoc.Extension.SelectByID2(StringOperate.CEN("旋转2"), "SOLIDBODY", 0, 0, 0, true, 256, null, 0);
 
-            swDoc.FeatureManager.FeatureLinearPattern2(n3, hm01* 2, 1, 0.05, false, false, "NULL", "NULL", false);
+            swDoc.FeatureManager.FeatureLinearPattern2(i3, hm01* 2, 1, 0.05, false, false, "NULL", "NULL", false);
             swDoc.ClearSelection2(true);
 
         }
@@ -806,7 +804,6 @@ internal partial class diexing : Form
     internal void fuhezuhe()//复合组合
     {
         //--------------------------------//
-        jisuan();
         // Starting at 0 and -1 makes the first spring use sketches 2 and 1. That numbering holds
         // only because NewDoc below opens an empty part.
         xx666 = 0;
