@@ -14,6 +14,12 @@ namespace SpringDesign
         private static void Main()
         {
             AllData.iSwApp = new SldWorks();
+            // .NET Framework shows this dialog for an error that escapes a click; Mono would end the program instead.
+            Application.ThreadException += (sender, e) =>
+            {
+                if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort)
+                    Application.Exit();
+            };
             Application.Run(new Spring());
         }
     }
