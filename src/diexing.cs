@@ -70,15 +70,15 @@ internal partial class diexing : Form
         // c is the ratio of outer to inner diameter. (c + 1)/(c - 1) in k1 divides by zero at c =
         // 1, so the table row must have dm > d.
         c = dm / d;
-        k1 = (c - 1) * (c - 1) / c / c / ((c + 1) / (c - 1) - 2 / Math.Log(Math.E, c)) / Math.PI;
-        k2 = 6 * ((c - 1) / Math.Log(Math.E, c) - 1) / Math.PI / Math.Log(Math.E, c);
-        k3 = em * (c - 1) / Math.PI / Math.Log(Math.E, c);
+        k1 = (c - 1) * (c - 1) / c / c / ((c + 1) / (c - 1) - 2 / Math.Log(c)) / Math.PI;
+        k2 = 6 * ((c - 1) / Math.Log(c) - 1) / Math.PI / Math.Log(c);
+        k3 = 3 * (c - 1) / Math.PI / Math.Log(c);
         
         // Below t = 6 the formulas use h0 and hm0 as they are. Otherwise they use the
         // thickness-scaled h01 and hm01, with t' entering through c1 and c2.
         if (t < 6)
         {
-            c1 = tt * tt / t / t / (h0 / t / 4 - tt / t + 0) * (5 * hm0 / t / 8 - tt / t + 0);
+            c1 = tt * tt / t / t / (hm0 / t / 4 - tt / t + 3.0 / 4) / (5 * hm0 / t / 8 - tt / t + 3.0 / 8);
             c2 = c1 * (5 * (hm0 / t - 1) * (hm0 / t - 1) / 32 + 1) * t * t * t / tt / tt / tt;
             // Math.Sqrt returns NaN for a negative argument. A row whose c1 and c2 make either
             // radicand negative turns k4 and every result after it into NaN instead of throwing.
@@ -90,17 +90,17 @@ internal partial class diexing : Form
             fz = f;
             hmz = hm0 + (n - 1) * o;
             
-            ooi = 4 * em * t * t * k4 * f * 3 / Math.PI / t / dm / dm / k1 / (1 - uu * uu);
-            ooii = -4 * em * t * t * k4 * f * (k4 * k2 * (h0 / t - f / 2 / t) + k3) / (1 - uu * uu) / k1 / dm / dm / t;
+            ooi = -4 * em * t * t * k4 * f * (k4 * k2 * (h0 / t - f / 2 / t) + k3) / (1 - uu * uu) / k1 / dm / dm / t;
+            ooii = -4 * em * t * t * k4 * f * (k4 * k2 * (h0 / t - f / 2 / t) - k3) / (1 - uu * uu) / k1 / dm / dm / t;
             ooiii = -4 * em * t * t * k4 * f * (k4 * (k2 - 2 * k3) * (h0 / t - f / 2 / t) - k3) / (1 - uu * uu) / k1 / dm / dm / c / t;
             ooiiii = -4 * em * t * t * k4 * f * (k4 * (k2 - 2 * k3) * (h0 / t - f / 2 / t) + k3) / (1 - uu * uu) / k1 / dm / dm / c / t;
             pp = 4 * em * t * t * t  * k4 * k4 * (k4 * k4 * (h0 * h0 / t / t - 3 * h0 * f / t / t + 3 * f * f / 2 / t / t) + 1) / (1 - uu * uu) / k1 / dm / dm;
-            u = 2 * em * t * t * t * t * t * k4 * k4 * f * f * (k4 * k4 * (h0 / t - f / 2 / t) * (h0 / t - f / 2 / t) + 1) / (1 - uu * uu) / k1 / dm / dm;
+            u = 2 * em * t * t * t * t * t * k4 * k4 * f * f * (k4 * k4 * (h0 / t - f / 2 / t) * (h0 / t - f / 2 / t) + 1) / (1 - uu * uu) / k1 / dm / dm / t / t;
             ttt.Text = t.ToString();
         }
         else
         {
-            c1 = tt * tt / t / t / (h01 / t / 4 - tt / t + 0) * (5 * hm01 / t / 8 - tt / t + 0);
+            c1 = tt * tt / t / t / (hm01 / t / 4 - tt / t + 3.0 / 4) / (5 * hm01 / t / 8 - tt / t + 3.0 / 8);
             c2 = c1 * (5 * (hm01 / t - 1) * (hm01 / t - 1) / 32 + 1) * t * t * t / tt / tt / tt;
             k4 = Math.Sqrt(-c1 / 2 + Math.Sqrt(c1 * c1 / 2 / 2 + c2));
             p = 4 * em * t * t * t * t * k4 * k4 * f * (k4 * k4 * (h01 / t - f / t) * (h01 / t - f / 2 / t) + 1) / (1 - uu * uu) / k1 / dm / dm / t;
@@ -114,7 +114,7 @@ internal partial class diexing : Form
             ooiii = -4 * em * t * t * k4 * f * (k4 * (k2 - 2 * k3) * (h01 / t - f / 2 / t) - k3) / (1 - uu * uu) / k1 / dm / dm / c / t;
             ooiiii = -4 * em * t * t * k4 * f * (k4 * (k2 - 2 * k3) * (h01 / t - f / 2 / t) + k3) / (1 - uu * uu) / k1 / dm / dm / c / t;
             pp = 4 * em * t  * t * t * k4 * k4 * (k4 * k4 * (h01 * h01 / t / t - 3 * h01 * f / t / t + 3 * f * f / 2 / t / t) + 1) / (1 - uu * uu) / k1 / dm / dm;
-            u = 2 * em * t * t   * t * t * t * k4 * k4 * f * f * (k4 * k4 * (h01 / t - f / 2 / t) * (h01 / t - f / 2 / t) + 1) / (1 - uu * uu) / k1 / dm / dm;
+            u = 2 * em * t * t   * t * t * t * k4 * k4 * f * f * (k4 * k4 * (h01 / t - f / 2 / t) * (h01 / t - f / 2 / t) + 1) / (1 - uu * uu) / k1 / dm / dm / t / t;
             ttt.Text = tt.ToString();
         }
         //变载荷

@@ -76,6 +76,20 @@ namespace SpringDesign.Tests
         }
 
         [Fact]
+        public void ComputedLoadsStressesAndEnergyFollowTheDiscSpringFormulasBelowAndAboveSixMillimetres()
+        {
+            Field<TextBox>(dx, "nt").Text = "3";
+            Diameter("40");
+            Assert.Equal(new[] { "-2099.8", "1119.52", "-634.37", "8455.53", "8778.16", "2306.69", "19632.28" },
+                new[] { Text(dx, "ooit"), Text(dx, "ooiiit"), Text(dx, "ooiiiit"), Text(dx, "pct"), Text(dx, "ppt"), Text(dx, "ut"), Text(dx, "pzt") });
+            Diameter("125");
+            Assert.Equal(new[] { "-2298.37", "1220.81", "124984.67", "101341.9" },
+                new[] { Text(dx, "ooit"), Text(dx, "ooiiit"), Text(dx, "pct"), Text(dx, "ut") });
+            Series("bxiliet");
+            Assert.Equal("909.17", Text(dx, "ooiit"));
+        }
+
+        [Fact]
         public void AnEmptyDiameterAsksForItInsteadOfCalculating()
         {
             Field<ComboBox>(dx, "axilie").SelectedIndex = -1;
