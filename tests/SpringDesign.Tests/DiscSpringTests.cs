@@ -61,7 +61,7 @@ namespace SpringDesign.Tests
         }
 
         [Fact]
-        public void CalculationTakesTheStackHeightFromTheInputsAndTheSeriesStressFromTheTable()
+        public void CalculationTakesTheStackHeightFromTheInputsTheSeriesStressFromTheTableAndTheRestFromTheDiscSpringFormulas()
         {
             Field<TextBox>(dx, "nt").Text = "3";
             Field<TextBox>(dx, "ot").Text = "0.5";
@@ -70,22 +70,14 @@ namespace SpringDesign.Tests
             Assert.Equal("0.68", Text(dx, "fzt"));
             Assert.Equal("1340", Text(dx, "ooiit"));
             Assert.NotEqual("1340", Text(dx, "ooiiit"));
-            Series("bxiliet");
-            Assert.Equal("1090", Text(dx, "ooiiit"));
-            Assert.NotEqual("1090", Text(dx, "ooiit"));
-        }
-
-        [Fact]
-        public void ComputedLoadsStressesAndEnergyFollowTheDiscSpringFormulasBelowAndAboveSixMillimetres()
-        {
-            Field<TextBox>(dx, "nt").Text = "3";
-            Diameter("40");
             Assert.Equal(new[] { "-2099.8", "1119.52", "-634.37", "8455.53", "8778.16", "2306.69", "19632.28" },
                 new[] { Text(dx, "ooit"), Text(dx, "ooiiit"), Text(dx, "ooiiiit"), Text(dx, "pct"), Text(dx, "ppt"), Text(dx, "ut"), Text(dx, "pzt") });
             Diameter("125");
             Assert.Equal(new[] { "-2298.37", "1220.81", "124984.67", "101341.9" },
                 new[] { Text(dx, "ooit"), Text(dx, "ooiiit"), Text(dx, "pct"), Text(dx, "ut") });
             Series("bxiliet");
+            Assert.Equal("1090", Text(dx, "ooiiit"));
+            Assert.NotEqual("1090", Text(dx, "ooiit"));
             Assert.Equal("909.17", Text(dx, "ooiit"));
         }
 
