@@ -196,7 +196,7 @@ internal partial class diexing : Form
         swDoc.CreateLine2(-dm, hm0 - h0 + d1, 0, -dm, 0 + d1, 0);
         swDoc.CreateLine2(-dm, 0 + d1, 0, -d, h0 + d1, 0);
         swDoc.CreateLine2(-d, h0 + d1, 0, -d, hm0 + d1, 0);
-        swDoc.CreateLine2(-d, hm0 + d1, 0, -dm, hm0 - h0 + d1, 0); ;  
+        swDoc.CreateLine2(-d, hm0 + d1, 0, -dm, hm0 - h0 + d1, 0);  
         swDoc.Extension.SelectByID2("Point5", "SKETCHPOINT", 0, 0, 0, false, 0, null, 0);
         swDoc.SketchConstraintsDel(0, "sgCOINCIDENT");
         swDoc.Extension.SelectByID2("Point7", "SKETCHPOINT", 0, 0, 0, false, 0, null, 0);

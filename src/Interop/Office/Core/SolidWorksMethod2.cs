@@ -1,9 +1,7 @@
 namespace Interop.Office.Core
 {
-    using Interop.Office.Core;
     using System;
     using System.Collections;
-    using System.Runtime.CompilerServices;
     using SolidWorks.Interop.sldworks;
 
     internal class SolidWorksMethod2

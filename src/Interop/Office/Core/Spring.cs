@@ -1,4 +1,3 @@
-using Interop.Office.Core;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
