@@ -1270,7 +1270,7 @@ internal partial class diexing : Form
 
         // This is read after the build, so it is the new part from NewDoc, not the document that
         // was active before the click.
-        ModelDoc2 swDoc1 = ((ModelDoc2)(AllData.iSwApp.ActiveDoc));
+        ModelDoc2 swDoc1 = AllData.iSwApp.ActiveDoc;
         // With inserttxt set, button1_Click writes report.txt without opening it, so the file can
         // be inserted into the part just built. The flag is cleared afterwards so the report
         // button still opens the file.
@@ -1343,7 +1343,7 @@ internal partial class diexing : Form
         else
             duihezuhe();
 
-        ModelDoc2 swDoc1 = ((ModelDoc2)(AllData.iSwApp.ActiveDoc));
+        ModelDoc2 swDoc1 = AllData.iSwApp.ActiveDoc;
         inserttxt = true;
         button1_Click(null, null);
         swDoc1.InsertObjectFromFile(AllData.StartUpPath + "\\WYX\\Spring\\report.txt", false, 0, 0, 0);
@@ -1412,7 +1412,7 @@ internal partial class diexing : Form
         else
             fuhezuhe();
 
-        ModelDoc2 swDoc1 = ((ModelDoc2)(AllData.iSwApp.ActiveDoc));
+        ModelDoc2 swDoc1 = AllData.iSwApp.ActiveDoc;
         inserttxt = true;
         button1_Click(null, null);
         swDoc1.InsertObjectFromFile(AllData.StartUpPath + "\\WYX\\Spring\\report.txt", false, 0, 0, 0);
