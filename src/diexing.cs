@@ -20,8 +20,8 @@ internal partial class diexing : Form
     double pp, u, ooii1,p1, pc,  uu, em, k1, k2, k3, k4;
     double c, c1, c2;
     double x1,x2,x3;
-    int n3, i3,xx666,xx667;
-    string text1,text2;
+    int n3, i3,profileSketchNo,splineSketchNo;
+    string profileSketch,splineSketch;
     DBMethod mydb = null;
     /// <summary>
     /// The database handle is opened on first use and reused for every later lookup.
@@ -175,8 +175,9 @@ internal partial class diexing : Form
 
     /// <summary>
     /// Builds one inner-type ring in the active part, raised by d1 metres, with its high edge at
-    /// the inner diameter. dm, d, h0 and hm0 must already be radii and heights in metres. text1 and
-    /// text2 must name the next two sketches: text2 is deleted and text1 is revolved.
+    /// the inner diameter. dm, d, h0 and hm0 must already be radii and heights in metres.
+    /// profileSketch and splineSketch must name the next two sketches: splineSketch is deleted and
+    /// profileSketch is revolved.
     /// </summary>
     internal void dx1(double d1)//内切圆D型
     {
@@ -211,12 +212,12 @@ internal partial class diexing : Form
 
         //删草图
         swDoc.ClearSelection2(true);
-        swDoc.Extension.SelectByID2(StringOperate.CEN(text2), "SKETCH", 0, 0, 0, false, 0, null, 0);
+        swDoc.Extension.SelectByID2(StringOperate.CEN(splineSketch), "SKETCH", 0, 0, 0, false, 0, null, 0);
         swDoc.EditDelete();
         swDoc.ClearSelection2(true);
 
         //旋转
-        swDoc.Extension.SelectByID2(StringOperate.CEN(text1), "SKETCH", 0, 0, 0, true, 0, null, 0);
+        swDoc.Extension.SelectByID2(StringOperate.CEN(profileSketch), "SKETCH", 0, 0, 0, true, 0, null, 0);
 
         // This revolves a full turn. The profile sketch was selected with append true after the
         // previous selection was cleared.
@@ -275,12 +276,12 @@ internal partial class diexing : Form
 
         //删草图
         swDoc.ClearSelection2(true);
-        swDoc.Extension.SelectByID2(StringOperate.CEN(text2), "SKETCH", 0, 0, 0, false, 0, null, 0);
+        swDoc.Extension.SelectByID2(StringOperate.CEN(splineSketch), "SKETCH", 0, 0, 0, false, 0, null, 0);
         swDoc.EditDelete();
         swDoc.ClearSelection2(true);
 
         //旋转
-        swDoc.Extension.SelectByID2(StringOperate.CEN(text1), "SKETCH", 0, 0, 0, true, 0, null, 0);
+        swDoc.Extension.SelectByID2(StringOperate.CEN(profileSketch), "SKETCH", 0, 0, 0, true, 0, null, 0);
         swDoc.FeatureManager.FeatureRevolve(2 * Math.PI, false, 0, 0, 0, true, true, true);
 
     }
@@ -324,12 +325,12 @@ internal partial class diexing : Form
         swDoc.SketchManager.InsertSketch(true);
         //删草图
         swDoc.ClearSelection2(true);
-        swDoc.Extension.SelectByID2(StringOperate.CEN(text2), "SKETCH", 0, 0, 0, false, 0, null, 0);
+        swDoc.Extension.SelectByID2(StringOperate.CEN(splineSketch), "SKETCH", 0, 0, 0, false, 0, null, 0);
         swDoc.EditDelete();
         swDoc.ClearSelection2(true);
         //旋转
 
-        swDoc.Extension.SelectByID2(StringOperate.CEN(text1), "SKETCH", 0, 0, 0, true, 0, null, 0);
+        swDoc.Extension.SelectByID2(StringOperate.CEN(profileSketch), "SKETCH", 0, 0, 0, true, 0, null, 0);
         swDoc.FeatureManager.FeatureRevolve(2 * Math.PI, false, 0, 0, 0, true, true, true);
         swDoc.ClearSelection2(true);
 
@@ -384,11 +385,11 @@ internal partial class diexing : Form
 
         //删草图
         swDoc.ClearSelection2(true);
-        swDoc.Extension.SelectByID2(StringOperate.CEN(text2), "SKETCH", 0, 0, 0, false, 0, null, 0);
+        swDoc.Extension.SelectByID2(StringOperate.CEN(splineSketch), "SKETCH", 0, 0, 0, false, 0, null, 0);
         swDoc.EditDelete();
         swDoc.ClearSelection2(true);
         //旋转
-        swDoc.Extension.SelectByID2(StringOperate.CEN(text1), "SKETCH", 0, 0, 0, true, 0, null, 0);
+        swDoc.Extension.SelectByID2(StringOperate.CEN(profileSketch), "SKETCH", 0, 0, 0, true, 0, null, 0);
         swDoc.FeatureManager.FeatureRevolve(2 * Math.PI, false, 0, 0, 0, true, true, true);
         swDoc.ClearSelection2(true);
 
@@ -806,8 +807,8 @@ internal partial class diexing : Form
         //--------------------------------//
         // Starting at 0 and -1 makes the first spring use sketches 2 and 1. That numbering holds
         // only because NewDoc below opens an empty part.
-        xx666 = 0;
-        xx667 = -1;
+        profileSketchNo = 0;
+        splineSketchNo = -1;
 
         dm /= 2000;     //双线转单,转换单位 
         d /= 2000;
@@ -841,22 +842,23 @@ internal partial class diexing : Form
                 x2 = (x1 + o) * j + x3;
                 if (t < 6) 
                 {
-                    xx666 = xx666 + 2;
-                    xx667 = xx667 + 2;
+                    profileSketchNo = profileSketchNo + 2;
+                    splineSketchNo = splineSketchNo + 2;
                     // Each spring adds two sketches to the part: the spline sketch with the odd
                     // number and the profile sketch with the even number. The counters therefore
-                    // advance by 2. text2 names the sketch that dx1..dx4 delete and text1 the one
-                    // they revolve. One extra sketch anywhere in the loop shifts every later name.
-                    text1 = "草图" + xx666;
-                    text2 = "草图" + xx667;
+                    // advance by 2. splineSketch names the sketch that dx1..dx4 delete and
+                    // profileSketch the one they revolve. One extra sketch anywhere in the loop
+                    // shifts every later name.
+                    profileSketch = "草图" + profileSketchNo;
+                    splineSketch = "草图" + splineSketchNo;
                     dx1(x2);
                 }
                 else     
                 {
-                    xx666 = xx666 + 2;
-                    xx667 = xx667 + 2;
-                    text1 = "草图" + xx666;
-                    text2 = "草图" + xx667;
+                    profileSketchNo = profileSketchNo + 2;
+                    splineSketchNo = splineSketchNo + 2;
+                    profileSketch = "草图" + profileSketchNo;
+                    splineSketch = "草图" + splineSketchNo;
                     dx2(x2);
                 }//高就双型
             }
@@ -867,20 +869,20 @@ internal partial class diexing : Form
                 x2 = (x1 + o) * j + x1 * n + o * (n - 1) + x3;    
                 if (t < 6)
                 {
-                    xx666 = xx666 + 2;
-                    xx667 = xx667 + 2;
-                    text1 = "草图" + xx666;
-                    text2 = "草图" + xx667;
+                    profileSketchNo = profileSketchNo + 2;
+                    splineSketchNo = splineSketchNo + 2;
+                    profileSketch = "草图" + profileSketchNo;
+                    splineSketch = "草图" + splineSketchNo;
                     dx3(x2);   
                 
                 
                 }
                 else     
                 {
-                    xx666 = xx666 + 2;
-                    xx667 = xx667 + 2;
-                    text1 = "草图" + xx666;
-                    text2 = "草图" + xx667;
+                    profileSketchNo = profileSketchNo + 2;
+                    splineSketchNo = splineSketchNo + 2;
+                    profileSketch = "草图" + profileSketchNo;
+                    splineSketch = "草图" + splineSketchNo;
                     dx4(x2);  
                 }//高就双型
 
