@@ -19,7 +19,7 @@ internal partial class diexing : Form
     double ooom, ooii, n, i, o, pz, hmz, fz, ooi, ooiii, ooiiii;
     double pp, u, ooii1,p1, pc,  uu, em, k1, k2, k3, k4;
     double c, c1, c2;
-    double x1,x2,x3;
+    double springHeight,springBase,groupBase;
     int n3, i3,profileSketchNo,splineSketchNo;
     string profileSketch,splineSketch;
     DBMethod mydb = null;
@@ -825,21 +825,22 @@ internal partial class diexing : Form
         swDoc.ViewZoomTo2(0.001, 0.001, 0, -0.001, -0.001, 0);
 
 
-        // x1 is one spring's height in metres, chosen to match the branch that dx1..dx4 take
-        // below.
-        if (t < 6) x1 = hm0; else x1 = hm01;
+        // springHeight is one spring's height in metres, chosen to match the branch that dx1..dx4
+        // take below.
+        if (t < 6) springHeight = hm0; else springHeight = hm01;
         // k runs while k < i, so a fractional count rounds up (i = 2.5 builds three groups). An i
         // of 0 or less builds nothing and leaves an empty part.
         for (int k = 0; k < i; k++)
         {
-            // Each group holds n inner-type and n outer-type springs, so it is 2(n·x1 + (n - 1)o)
-            // high. For example, x1 = 0.0035, n = 2 and o = 0.0005 give 0.015 per group.
-            x3 = k * 2 * (n * x1 + o * (n - 1));
+            // Each group holds n inner-type and n outer-type springs, so it is
+            // 2(n·springHeight + (n - 1)o) high. For example, springHeight = 0.0035, n = 2 and
+            // o = 0.0005 give 0.015 per group.
+            groupBase = k * 2 * (n * springHeight + o * (n - 1));
             for (int j = 0; j < n; j++)//先内切
             {
 
               
-                x2 = (x1 + o) * j + x3;
+                springBase = (springHeight + o) * j + groupBase;
                 if (t < 6) 
                 {
                     profileSketchNo = profileSketchNo + 2;
@@ -851,7 +852,7 @@ internal partial class diexing : Form
                     // shifts every later name.
                     profileSketch = "草图" + profileSketchNo;
                     splineSketch = "草图" + splineSketchNo;
-                    dx1(x2);
+                    dx1(springBase);
                 }
                 else     
                 {
@@ -859,21 +860,21 @@ internal partial class diexing : Form
                     splineSketchNo = splineSketchNo + 2;
                     profileSketch = "草图" + profileSketchNo;
                     splineSketch = "草图" + splineSketchNo;
-                    dx2(x2);
+                    dx2(springBase);
                 }//高就双型
             }
             for (int j = 0; j < n; j++)//外切
             {
                 // Outer-type springs start above the n inner-type ones. With the numbers above, j
                 // = 0 in group 0 sits at 0.0075.
-                x2 = (x1 + o) * j + x1 * n + o * (n - 1) + x3;    
+                springBase = (springHeight + o) * j + springHeight * n + o * (n - 1) + groupBase;    
                 if (t < 6)
                 {
                     profileSketchNo = profileSketchNo + 2;
                     splineSketchNo = splineSketchNo + 2;
                     profileSketch = "草图" + profileSketchNo;
                     splineSketch = "草图" + splineSketchNo;
-                    dx3(x2);   
+                    dx3(springBase);   
                 
                 
                 }
@@ -883,7 +884,7 @@ internal partial class diexing : Form
                     splineSketchNo = splineSketchNo + 2;
                     profileSketch = "草图" + profileSketchNo;
                     splineSketch = "草图" + splineSketchNo;
-                    dx4(x2);  
+                    dx4(springBase);  
                 }//高就双型
 
             }
